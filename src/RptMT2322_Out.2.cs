@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
@@ -83,27 +84,27 @@ namespace MT2322
         txtBUNRI_DKEI.Visible = false;
         txtBUNRI_H_DKEI.Visible = false;
         txtBUNRI_N_DKEI.Visible = false;
-        txtBUNRI_DKEI.Visible = false;
+        txtBUNRI_TOTAL_DKEI.Visible = false;
 
         txtBUMON_DKEI.Visible = false;
         txtBUMON_H_DKEI.Visible = false;
         txtBUMON_N_DKEI.Visible = false;
-        txtBUMON_DKEI.Visible = false;
+        txtBUMON_TOTAL_DKEI.Visible = false;
 
         txtCLASS_DKEI.Visible = false;
         txtCLASS_H_DKEI.Visible = false;
         txtCLASS_N_DKEI.Visible = false;
-        txtCLASS_DKEI.Visible = false;
+        txtCLASS_TOTAL_DKEI.Visible = false;
 
         txtMAKER_DKEI.Visible = false;
         txtMAKER_H_DKEI.Visible = false;
         txtMAKER_N_DKEI.Visible = false;
-        txtMAKER_DKEI.Visible = false;
+        txtMAKER_TOTAL_DKEI.Visible = false;
 
         txtTENPO_DKEI.Visible = false;
         txtTENPO_H_DKEI.Visible = false;
         txtTENPO_N_DKEI.Visible = false;
-        txtTENPO_DKEI.Visible = false;
+        txtTENPO_TOTAL_DKEI.Visible = false;
       }
 
       // フィールドの登録
@@ -735,6 +736,167 @@ namespace MT2322
                             + Microsoft.VisualBasic.Strings.Space(2)
                             + ModMT2322_Main.gudtラジオボックス項目Data[intCurrIdx].mstrchkNm8;
             break;
+        }
+      }
+    }
+
+    // 明細・小計の 17 項目：基本 12 項目（列 <期間区分>_<項目>）と比率 5 項目
+    private static readonly string[] mstr項目 = { "KOSU", "ZENNEN_KOSU", "TOTAL_KOSU", "Z_TOTAL_KOSU", "DKEI", "ZENNEN_DKEI", "TOTAL_DKEI", "Z_TOTAL_DKEI",
+                                                 "UKEI", "ZENNEN_UKEI", "TOTAL_UKEI", "Z_TOTAL_UKEI", "H_KOSU", "H_DKEI", "H_UKEI", "N_DKEI", "B_UKEI" };
+
+    private void sub日次ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("D"); }
+    private void sub週ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("W"); }
+    private void sub月次ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("M"); }
+    private void sub4半期ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("Q"); }
+    private void sub年次ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("Y"); }
+    private void sub期間ﾃﾞｰﾀ設定() { subﾃﾞｰﾀ設定("K"); }
+
+    private void sub分類計日次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("D", "BUNRI", txtBUNRI_KEY); }
+    private void sub分類計週ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("W", "BUNRI", txtBUNRI_KEY); }
+    private void sub分類計月次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("M", "BUNRI", txtBUNRI_KEY); }
+    private void sub分類計4半期ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Q", "BUNRI", txtBUNRI_KEY); }
+    private void sub分類計年次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Y", "BUNRI", txtBUNRI_KEY); }
+    private void sub分類計期間ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("K", "BUNRI", txtBUNRI_KEY); }
+
+    private void sub部門計日次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("D", "BUMON", txtBUMON_KEY); }
+    private void sub部門計週ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("W", "BUMON", txtBUMON_KEY); }
+    private void sub部門計月次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("M", "BUMON", txtBUMON_KEY); }
+    private void sub部門計4半期ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Q", "BUMON", txtBUMON_KEY); }
+    private void sub部門計年次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Y", "BUMON", txtBUMON_KEY); }
+    private void sub部門計期間ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("K", "BUMON", txtBUMON_KEY); }
+
+    private void subﾒｰｶｰ計日次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("D", "MAKER", txtMAKER_KEY); }
+    private void subﾒｰｶｰ計週ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("W", "MAKER", txtMAKER_KEY); }
+    private void subﾒｰｶｰ計月次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("M", "MAKER", txtMAKER_KEY); }
+    private void subﾒｰｶｰ計4半期ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Q", "MAKER", txtMAKER_KEY); }
+    private void subﾒｰｶｰ計年次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Y", "MAKER", txtMAKER_KEY); }
+    private void subﾒｰｶｰ計期間ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("K", "MAKER", txtMAKER_KEY); }
+
+    private void subｸﾗｽ計日次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("D", "CLASS", txtCLASS_KEY); }
+    private void subｸﾗｽ計週ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("W", "CLASS", txtCLASS_KEY); }
+    private void subｸﾗｽ計月次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("M", "CLASS", txtCLASS_KEY); }
+    private void subｸﾗｽ計4半期ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Q", "CLASS", txtCLASS_KEY); }
+    private void subｸﾗｽ計年次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Y", "CLASS", txtCLASS_KEY); }
+    private void subｸﾗｽ計期間ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("K", "CLASS", txtCLASS_KEY); }
+
+    private void sub店舗計日次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("D", "TENPO", null); }
+    private void sub店舗計週ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("W", "TENPO", null); }
+    private void sub店舗計月次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("M", "TENPO", null); }
+    private void sub店舗計4半期ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Q", "TENPO", null); }
+    private void sub店舗計年次ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("Y", "TENPO", null); }
+    private void sub店舗計期間ﾃﾞｰﾀ設定() { sub計ﾃﾞｰﾀ設定("K", "TENPO", null); }
+
+    /// <summary>
+    /// 明細：現在行の 17 項目を設定
+    /// </summary>
+    private void subﾃﾞｰﾀ設定(string strKBN)
+    {
+      string[] strValue = Fnc集計値(strKBN, new DataRow[] { mRow_Main }, Conversions.ToDecimal(mRow_Main["TENPO"]));
+      for (int intItem = 0; intItem < mstr項目.Length; intItem++)
+      {
+        Fields[mstr項目[intItem]].Value = strValue[intItem];
+      }
+    }
+
+    /// <summary>
+    /// 小計：店舗（店舗計でなければ集計区分も）がヘッダーのキーに一致する行の 17 項目をフッターに設定
+    /// </summary>
+    private void sub計ﾃﾞｰﾀ設定(string strKBN, string strLevel, TextBox txtKEY)
+    {
+      decimal decTENPO = Conversions.ToDecimal(this.txtTENPO_KEY.Text);
+      List<DataRow> lstRow = new List<DataRow>();
+      foreach (DataRow row in ModMT2322_Main.gdtbMain.Rows)
+      {
+        if (Conversions.ToDecimal(row["TENPO"]) == decTENPO && (txtKEY == null || Conversions.ToDecimal(row[strLevel]) == Conversions.ToDecimal(txtKEY.Text)))
+        {
+          lstRow.Add(row);
+        }
+      }
+      string[] strValue = Fnc集計値(strKBN, lstRow, decTENPO);
+      for (int intItem = 0; intItem < mstr項目.Length; intItem++)
+      {
+        Sections["GrpF" + strLevel].Controls["txt" + strLevel + "_" + mstr項目[intItem]].Text = strValue[intItem];
+      }
+    }
+
+    /// <summary>
+    /// 行の基本 12 項目の合計と比率 5 項目（％、除数 0 は空白）。構成比は店舗の上代に対する比
+    /// </summary>
+    private string[] Fnc集計値(string strKBN, IEnumerable<DataRow> rows, decimal decTENPO)
+    {
+      decimal[] dec = new decimal[12];
+      foreach (DataRow row in rows)
+      {
+        for (int intItem = 0; intItem < dec.Length; intItem++)
+        {
+          dec[intItem] += Conversions.ToDecimal(row[strKBN + "_" + mstr項目[intItem]]);
+        }
+      }
+      decimal dec店舗UKEI = 0;
+      foreach (DataRow row in ModMT2322_Main.gdtbMain.Rows)
+      {
+        if (Conversions.ToDecimal(row["TENPO"]) == decTENPO)
+        {
+          dec店舗UKEI += Conversions.ToDecimal(row[strKBN + "_UKEI"]);
+        }
+      }
+
+      string[] strValue = new string[mstr項目.Length];
+      for (int intItem = 0; intItem < dec.Length; intItem++)
+      {
+        strValue[intItem] = Strings.Format(dec[intItem], "#,##0");
+      }
+      strValue[12] = Fnc比率(dec[0], dec[1]);              // H_KOSU  前年比
+      strValue[13] = Fnc比率(dec[4], dec[5]);              // H_DKEI
+      strValue[14] = Fnc比率(dec[8], dec[9]);              // H_UKEI
+      strValue[15] = Fnc比率(dec[8] - dec[4], dec[8]);     // N_DKEI  値入率
+      strValue[16] = Fnc比率(dec[8], dec店舗UKEI);         // B_UKEI  構成比
+      return strValue;
+    }
+
+    private static string Fnc比率(decimal decValue, decimal decBase)
+    {
+      return decBase == 0 ? "" : Strings.Format(decValue / decBase * 100, "##0.0");
+    }
+
+    /// <summary>
+    /// 検索条件テーブルの列設定
+    /// </summary>
+    private void subdtbTilet_New_Set(ref DataTable dtbl)
+    {
+      dtbl.Columns.Add("NM", typeof(string));
+      dtbl.Columns.Add("FROM", typeof(string));
+      dtbl.Columns.Add("TO", typeof(string));
+      dtbl.Columns.Add("POSY", typeof(int));
+    }
+
+    /// <summary>
+    /// 検索条件（データフォルダの JOKEN）を 1 行ずつ格納し、intCurr を進める
+    /// </summary>
+    private void Sub検索条件格納(ref DataTable dtbl, ref int intCurr)
+    {
+      foreach (DataRow row in ModMT2322_Main.gobjCommDB.mdstData.Tables["JOKEN"].Rows)
+      {
+        dtbl.Rows.Add(Conversions.ToString(row["NM"]), Conversions.ToString(row["FROM"]), Conversions.ToString(row["TO"]), Conversions.ToInteger(row["POSY"]));
+        intCurr = intCurr + 1;
+      }
+    }
+
+    /// <summary>
+    /// 検索条件 0..intCurr（最大 10 件）を lbl1～lbl10 の名称・From・～・To に表示
+    /// </summary>
+    private void Sub検索条件設定(DataTable dtbl, int intCurr)
+    {
+      string[] strSuffix = { "", "From", "Kara", "To" };
+      for (int intRow = 0; intRow <= intCurr && intRow < 10; intRow++)
+      {
+        DataRow row = dtbl.Rows[intRow];
+        string[] strText = { Conversions.ToString(row["NM"]), Conversions.ToString(row["FROM"]), "～", Conversions.ToString(row["TO"]) };
+        for (int intItem = 0; intItem < strSuffix.Length; intItem++)
+        {
+          ARControl lbl = this.PageHeader.Controls["lbl" + (intRow + 1) + strSuffix[intItem]];
+          lbl.Text = strText[intItem];
+          lbl.Visible = true;
         }
       }
     }

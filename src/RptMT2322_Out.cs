@@ -195,6 +195,27 @@ namespace MT2322
             }
         }
 
+        private DataDynamics.ActiveReports.GroupFooter _GrpFTENPO;
+        /// <summary>
+        /// This follows the same unhook-then-hook rule as Detail, for GrpFTENPO_Format.
+        /// </summary>
+        private DataDynamics.ActiveReports.GroupFooter GrpFTENPO
+        {
+            get { return _GrpFTENPO; }
+            set
+            {
+                if (_GrpFTENPO != null)
+                {
+                    _GrpFTENPO.Format -= new EventHandler(this.GrpFTENPO_Format);
+                }
+                _GrpFTENPO = value;
+                if (_GrpFTENPO != null)
+                {
+                    _GrpFTENPO.Format += new EventHandler(this.GrpFTENPO_Format);
+                }
+            }
+        }
+
         private DataDynamics.ActiveReports.Label lblH5;
         private DataDynamics.ActiveReports.Label lblH26;
         private DataDynamics.ActiveReports.Label lblH25;
@@ -474,6 +495,286 @@ namespace MT2322
         private DataDynamics.ActiveReports.TextBox txtTOTAL_KOSU_KOSU;
         private DataDynamics.ActiveReports.Label Label7;
         private DataDynamics.ActiveReports.Line Line4;
+
+        /// <summary>
+        /// レイアウトを読み込み、セクションとコントロールをフィールドに割り当てます。
+        /// </summary>
+        private void InitializeReport()
+        {
+            this.LoadLayout(this.GetType(), "MT2322.RptMT2322_Out.rpx");
+            this.ReportHeader = ((DataDynamics.ActiveReports.ReportHeader)(this.Sections["ReportHeader"]));
+            this.PageHeader = ((DataDynamics.ActiveReports.PageHeader)(this.Sections["PageHeader"]));
+            this.GrpHead = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHead"]));
+            this.GrpHTENPO = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHTENPO"]));
+            this.GrpHDBNRI = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHDBNRI"]));
+            this.GrpHBUNRI = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHBUNRI"]));
+            this.GrpHCLASS = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHCLASS"]));
+            this.GrpHMAKER = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHMAKER"]));
+            this.GrpHBUMON = ((DataDynamics.ActiveReports.GroupHeader)(this.Sections["GrpHBUMON"]));
+            this.Detail = ((DataDynamics.ActiveReports.Detail)(this.Sections["Detail"]));
+            this.GrpFBUMON = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFBUMON"]));
+            this.GrpFMAKER = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFMAKER"]));
+            this.GrpFCLASS = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFCLASS"]));
+            this.GrpFBUNRI = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFBUNRI"]));
+            this.GrpFTENPO = ((DataDynamics.ActiveReports.GroupFooter)(this.Sections["GrpFTENPO"]));
+            this.txtHead = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[0]));
+            this.lblDATE = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[1]));
+            this.txtPGMID = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[2]));
+            this.txtVer = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[3]));
+            this.txtSEQ = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[4]));
+            this.txtPage = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[5]));
+            this.txtTotalPage = ((DataDynamics.ActiveReports.TextBox)(this.PageHeader.Controls[6]));
+            this.Label1 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[7]));
+            this.Label3 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[8]));
+            this.Label4 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[9]));
+            this.Label5 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[10]));
+            this.Label6 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[11]));
+            this.Label19 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[12]));
+            this.lbl11 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[13]));
+            this.lbl12 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[14]));
+            this.lbl1 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[15]));
+            this.lbl1From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[16]));
+            this.lbl1Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[17]));
+            this.lbl1To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[18]));
+            this.lbl2 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[19]));
+            this.lbl2From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[20]));
+            this.lbl2Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[21]));
+            this.lbl2To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[22]));
+            this.lbl3 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[23]));
+            this.lbl3From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[24]));
+            this.lbl3Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[25]));
+            this.lbl3To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[26]));
+            this.lbl4 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[27]));
+            this.lbl4From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[28]));
+            this.lbl4Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[29]));
+            this.lbl4To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[30]));
+            this.lbl5 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[31]));
+            this.lbl5From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[32]));
+            this.lbl5Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[33]));
+            this.lbl5To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[34]));
+            this.lbl6 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[35]));
+            this.lbl6From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[36]));
+            this.lbl6Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[37]));
+            this.lbl6To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[38]));
+            this.lbl7 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[39]));
+            this.lbl7From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[40]));
+            this.lbl7Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[41]));
+            this.lbl7To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[42]));
+            this.lbl8 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[43]));
+            this.lbl8From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[44]));
+            this.lbl8Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[45]));
+            this.lbl8To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[46]));
+            this.lbl9 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[47]));
+            this.lbl9From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[48]));
+            this.lbl9Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[49]));
+            this.lbl9To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[50]));
+            this.lbl10 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[51]));
+            this.lbl10From = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[52]));
+            this.lbl10Kara = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[53]));
+            this.lbl10To = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[54]));
+            this.Line1 = ((DataDynamics.ActiveReports.Line)(this.PageHeader.Controls[55]));
+            this.LineHead = ((DataDynamics.ActiveReports.Line)(this.PageHeader.Controls[56]));
+            this.Line10 = ((DataDynamics.ActiveReports.Line)(this.PageHeader.Controls[57]));
+            this.Line11 = ((DataDynamics.ActiveReports.Line)(this.PageHeader.Controls[58]));
+            this.lblH1 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[59]));
+            this.lblH2 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[60]));
+            this.lblH3 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[61]));
+            this.lblH4 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[62]));
+            this.lblH5 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[63]));
+            this.lblH6 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[64]));
+            this.lblH7 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[65]));
+            this.lblH8 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[66]));
+            this.lblH9 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[67]));
+            this.lblH10 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[68]));
+            this.lblH11 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[69]));
+            this.lblH12 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[70]));
+            this.lblH13 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[71]));
+            this.lblH14 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[72]));
+            this.lblH15 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[73]));
+            this.lblH16 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[74]));
+            this.lblH17 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[75]));
+            this.lblH18 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[76]));
+            this.lblH19 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[77]));
+            this.lblH20 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[78]));
+            this.lblH21 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[79]));
+            this.lblH22 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[80]));
+            this.lblH23 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[81]));
+            this.lblH24 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[82]));
+            this.lblH25 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[83]));
+            this.lblH26 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[84]));
+            this.lblH27 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[85]));
+            this.lblH28 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[86]));
+            this.lblH29 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[87]));
+            this.lblH30 = ((DataDynamics.ActiveReports.Label)(this.PageHeader.Controls[88]));
+            this.lblH_TENPO_CD = ((DataDynamics.ActiveReports.Label)(this.GrpHTENPO.Controls[0]));
+            this.lblH_TENPO_NM = ((DataDynamics.ActiveReports.Label)(this.GrpHTENPO.Controls[1]));
+            this.txtTENPO_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHTENPO.Controls[2]));
+            this.txtDBNRI_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHDBNRI.Controls[0]));
+            this.txtBUNRI_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHBUNRI.Controls[0]));
+            this.txtCLASS_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHCLASS.Controls[0]));
+            this.txtMAKER_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHMAKER.Controls[0]));
+            this.txtBUMON_KEY = ((DataDynamics.ActiveReports.TextBox)(this.GrpHBUMON.Controls[0]));
+            this.txtSYOHN_CD = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[0]));
+            this.txtSYOHN_NM = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[1]));
+            this.txtKOSU = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[2]));
+            this.txtZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[3]));
+            this.txtH_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[4]));
+            this.txtTOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[5]));
+            this.TextBox2 = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[6]));
+            this.txtDKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[7]));
+            this.txtZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[8]));
+            this.txtH_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[9]));
+            this.txtN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[10]));
+            this.txtTOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[11]));
+            this.TextBox3 = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[12]));
+            this.txtUKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[13]));
+            this.txtZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[14]));
+            this.txtH_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[15]));
+            this.txtB_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[16]));
+            this.txtTOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[17]));
+            this.TextBox4 = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[18]));
+            this.txtHINCOSI = ((DataDynamics.ActiveReports.TextBox)(this.Detail.Controls[19]));
+            this.TextBox18 = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[0]));
+            this.txtBUMON_CD = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[1]));
+            this.txtBUMON_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[2]));
+            this.txtBUMON_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[3]));
+            this.txtBUMON_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[4]));
+            this.txtBUMON_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[5]));
+            this.txtBUMON_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[6]));
+            this.txtBUMON_Z_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[7]));
+            this.txtBUMON_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[8]));
+            this.txtBUMON_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[9]));
+            this.txtBUMON_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[10]));
+            this.txtBUMON_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[11]));
+            this.txtBUMON_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[12]));
+            this.txtBUMON_Z_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[13]));
+            this.txtBUMON_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[14]));
+            this.txtBUMON_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[15]));
+            this.txtBUMON_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[16]));
+            this.txtBUMON_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[17]));
+            this.txtBUMON_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[18]));
+            this.txtBUMON_Z_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUMON.Controls[19]));
+            this.Line7 = ((DataDynamics.ActiveReports.Line)(this.GrpFBUMON.Controls[20]));
+            this.TextBox37 = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[0]));
+            this.TextBox35 = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[1]));
+            this.txtMAKER_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[2]));
+            this.txtMAKER_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[3]));
+            this.txtMAKER_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[4]));
+            this.txtMAKER_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[5]));
+            this.txtMAKER_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[6]));
+            this.txtMAKER_Z_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[7]));
+            this.txtMAKER_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[8]));
+            this.txtMAKER_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[9]));
+            this.txtMAKER_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[10]));
+            this.txtMAKER_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[11]));
+            this.txtMAKER_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[12]));
+            this.txtMAKER_Z_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[13]));
+            this.txtMAKER_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[14]));
+            this.txtMAKER_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[15]));
+            this.txtMAKER_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[16]));
+            this.txtMAKER_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[17]));
+            this.txtMAKER_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[18]));
+            this.txtMAKER_Z_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFMAKER.Controls[19]));
+            this.Line6 = ((DataDynamics.ActiveReports.Line)(this.GrpFMAKER.Controls[20]));
+            this.TextBox19 = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[0]));
+            this.txtCLASS_CD = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[1]));
+            this.txtCLASS_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[2]));
+            this.txtCLASS_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[3]));
+            this.txtCLASS_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[4]));
+            this.txtCLASS_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[5]));
+            this.txtCLASS_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[6]));
+            this.txtCLASS_Z_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[7]));
+            this.txtCLASS_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[8]));
+            this.txtCLASS_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[9]));
+            this.txtCLASS_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[10]));
+            this.txtCLASS_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[11]));
+            this.txtCLASS_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[12]));
+            this.txtCLASS_Z_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[13]));
+            this.txtCLASS_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[14]));
+            this.txtCLASS_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[15]));
+            this.txtCLASS_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[16]));
+            this.txtCLASS_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[17]));
+            this.txtCLASS_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[18]));
+            this.txtCLASS_Z_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFCLASS.Controls[19]));
+            this.Line5 = ((DataDynamics.ActiveReports.Line)(this.GrpFCLASS.Controls[20]));
+            this.txt = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[0]));
+            this.txtBUNRI_CD = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[1]));
+            this.txtBUNRI_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[2]));
+            this.txtBUNRI_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[3]));
+            this.txtBUNRI_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[4]));
+            this.txtBUNRI_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[5]));
+            this.txtBUNRI_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[6]));
+            this.txtBUNRI_Z_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[7]));
+            this.txtBUNRI_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[8]));
+            this.txtBUNRI_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[9]));
+            this.txtBUNRI_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[10]));
+            this.txtBUNRI_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[11]));
+            this.txtBUNRI_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[12]));
+            this.txtBUNRI_Z_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[13]));
+            this.txtBUNRI_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[14]));
+            this.txtBUNRI_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[15]));
+            this.txtBUNRI_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[16]));
+            this.txtBUNRI_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[17]));
+            this.txtBUNRI_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[18]));
+            this.txtBUNRI_Z_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFBUNRI.Controls[19]));
+            this.Line3 = ((DataDynamics.ActiveReports.Line)(this.GrpFBUNRI.Controls[20]));
+            this.TextBox = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[0]));
+            this.txtDBNRI_CD = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[1]));
+            this.txtDBNRI_NM = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[2]));
+            this.txtDBNRI_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[3]));
+            this.txtDBNRI_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[4]));
+            this.txtDBNRI_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[5]));
+            this.txtDBNRI_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[6]));
+            this.txtDBNRI_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[7]));
+            this.txtDBNRI_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[8]));
+            this.txtDBNRI_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[9]));
+            this.txtDBNRI_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[10]));
+            this.txtDBNRI_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[11]));
+            this.txtDBNRI_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[12]));
+            this.txtDBNRI_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[13]));
+            this.txtDBNRI_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[14]));
+            this.txtDBNRI_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[15]));
+            this.txtDBNRI_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFDBNRI"].Controls[16]));
+            this.Line = ((DataDynamics.ActiveReports.Line)(this.Sections["GrpFDBNRI"].Controls[17]));
+            this.TextBox1 = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[0]));
+            this.txtTENPO_CD = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[1]));
+            this.txtTENPO_NM = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[2]));
+            this.txtTENPO_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[3]));
+            this.txtTENPO_ZENNEN_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[4]));
+            this.txtTENPO_H_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[5]));
+            this.txtTENPO_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[6]));
+            this.txtTENPO_Z_TOTAL_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[7]));
+            this.txtTENPO_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[8]));
+            this.txtTENPO_ZENNEN_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[9]));
+            this.txtTENPO_H_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[10]));
+            this.txtTENPO_N_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[11]));
+            this.txtTENPO_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[12]));
+            this.txtTENPO_Z_TOTAL_DKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[13]));
+            this.txtTENPO_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[14]));
+            this.txtTENPO_ZENNEN_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[15]));
+            this.txtTENPO_H_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[16]));
+            this.txtTENPO_B_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[17]));
+            this.txtTENPO_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[18]));
+            this.txtTENPO_Z_TOTAL_UKEI = ((DataDynamics.ActiveReports.TextBox)(this.GrpFTENPO.Controls[19]));
+            this.Line2 = ((DataDynamics.ActiveReports.Line)(this.GrpFTENPO.Controls[20]));
+            this.txtTOTAL_URIAGE_YOSAN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[0]));
+            this.txtTOTAL_ARARI_YOSAN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[1]));
+            this.txtTOTAL_ARARI_ARA = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[2]));
+            this.txtTOTAL_ARARI_ARAKIN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[3]));
+            this.txtTOTAL_ARARI_ZENNEN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[4]));
+            this.txtTOTAL_KINGAKU_P_TANKA = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[5]));
+            this.txtTOTAL_KINGAKU_K_TANKA = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[6]));
+            this.txtTOTAL_KINGAKU_NEBIK = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[7]));
+            this.txtTOTAL_KINGAKU_ZENNEN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[8]));
+            this.txtTOTAL_KINGAKU_KINGAKU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[9]));
+            this.txtTOTAL_KYAKU_ZENNEN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[10]));
+            this.txtTOTAL_KYAKU_KYAKU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[11]));
+            this.txtTOTAL_KOSU_K_POINT = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[12]));
+            this.txtTOTAL_KOSU_ZENNEN = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[13]));
+            this.txtTOTAL_KOSU_KOSU = ((DataDynamics.ActiveReports.TextBox)(this.Sections["GrpFHead"].Controls[14]));
+            this.Label7 = ((DataDynamics.ActiveReports.Label)(this.Sections["GrpFHead"].Controls[15]));
+            this.Line4 = ((DataDynamics.ActiveReports.Line)(this.Sections["GrpFHead"].Controls[16]));
+        }
 
         #endregion
 
