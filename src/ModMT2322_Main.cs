@@ -46,7 +46,12 @@ namespace MT2322
         {
             foreach (DataRow row in gobjCommDB.mdstData.Tables[strTable].Rows)
             {
-                if (decKey.Select((decCode, intCol) => Conversions.ToDecimal(row[intCol]) == decCode).All(blnHit => blnHit))
+                bool blnHit = true;
+                for (int intCol = 0; intCol < decKey.Length; intCol++)
+                {
+                    blnHit &= Conversions.ToDecimal(row[intCol]) == decKey[intCol];
+                }
+                if (blnHit)
                 {
                     return Conversions.ToString(row[strItem]);
                 }
