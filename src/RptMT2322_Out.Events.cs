@@ -186,7 +186,7 @@ namespace MT2322
     /// Called once per detail row. It loads row mintI into the report fields and returns EOF once
     /// every row has been read.
     /// </summary>
-    private void RptMT2322_Out2_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+    private void RptMT2322_Out_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
     {
       //変数定義
       int intcur = ModMT2322_Main.gdtbMain.Columns.Count; //列数を求める

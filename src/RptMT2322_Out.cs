@@ -47,9 +47,7 @@ namespace MT2322
             // The data events are hooked before InitializeReport runs, so they are in place before
             // any data initialization or fetch the report engine may start.
             DataInitialize += new EventHandler(this.RptMT2322_Out_DataInitialize);
-            // The handler name ends in "Out2" while the class is RptMT2322_Out; the names must be
-            // kept as they stand because the subscription refers to the method by name.
-            FetchData += new FetchEventHandler(this.RptMT2322_Out2_FetchData);
+            FetchData += new FetchEventHandler(this.RptMT2322_Out_FetchData);
 
             // The row count is read once, at construction, so rows added to or removed from
             // ModMT2322_Main.gdtbMain after this report is created are not reflected in
