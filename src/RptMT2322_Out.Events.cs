@@ -163,7 +163,7 @@ namespace MT2322
 
       //値を初期化
 
-      i = 0;
+      mintDetailCnt = 0;
       mintPage = 0;
       mintGyo = 0;
       mbln1LinePrint = true;
@@ -352,9 +352,9 @@ namespace MT2322
       Detail.AddBookmark("(店舗：" + this.txtTENPO_KEY.Text + ")" + this.lblH_TENPO_NM.Text + @"\(商品：" + this.txtSYOHN_CD.Text + ")" + this.txtSYOHN_NM.Text);
 
       // Alternates detail row shading: even counts get WhiteSmoke, odd get White. Each group
-      // footer's Format handler resets i to 0, so the first detail row after any footer is always
-      // WhiteSmoke.
-      if (i % 2 == 0)
+      // footer's Format handler resets mintDetailCnt to 0, so the first detail row after any
+      // footer is always WhiteSmoke.
+      if (mintDetailCnt % 2 == 0)
       {
         Detail.BackColor = System.Drawing.Color.WhiteSmoke;
       }
@@ -362,7 +362,7 @@ namespace MT2322
       {
         Detail.BackColor = System.Drawing.Color.White;
       }
-      i = i + 1;
+      mintDetailCnt = mintDetailCnt + 1;
     }
 
     /// <summary>
@@ -393,7 +393,7 @@ namespace MT2322
           break;
       }
 
-      i = 0;
+      mintDetailCnt = 0;
 
     }
 
@@ -424,7 +424,7 @@ namespace MT2322
           break;
       }
 
-      i = 0;
+      mintDetailCnt = 0;
     }
 
     /// <summary>
@@ -454,7 +454,7 @@ namespace MT2322
           break;
       }
 
-      i = 0;
+      mintDetailCnt = 0;
     }
 
     /// <summary>
@@ -484,7 +484,7 @@ namespace MT2322
           break;
       }
 
-      i = 0;
+      mintDetailCnt = 0;
     }
 
     /// <summary>
@@ -514,7 +514,7 @@ namespace MT2322
           break;
       }
 
-      i = 0;
+      mintDetailCnt = 0;
     }
 
     /// <summary>

@@ -17,11 +17,11 @@ namespace MT2322
     public partial class RptMT2322_Out : ActiveReport
     {
         /// <summary>
-        /// mintI starts at 0 while i starts at 1. Any code that uses them as counters or indexes
-        /// depends on these different starting values.
+        /// mintI is the next row of gdtbMain to fetch. mintDetailCnt counts the detail rows printed
+        /// since the last group footer, for the row shading.
         /// </summary>
         private int mintI = 0;
-        private int i = 1;
+        private int mintDetailCnt = 1;
         /// <summary>
         /// mintGyo, mintDataMax, mintMaxPage and mintPage have no initializer and so start at the
         /// int default of 0. Code that divides by mintMaxPage or mintDataMax must not rely on them
