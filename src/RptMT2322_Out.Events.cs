@@ -188,9 +188,6 @@ namespace MT2322
     /// </summary>
     private void RptMT2322_Out_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
     {
-      //変数定義
-      int intcur = ModMT2322_Main.gdtbMain.Columns.Count; //列数を求める
-
       //最終行末尾に達した場合 
           if (mintI > mintDitailMax - 1)
           {
