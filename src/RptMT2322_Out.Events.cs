@@ -648,7 +648,7 @@ namespace MT2322
       // Search conditions print in ascending POSY order.
       string sortQuery = " POSY ";
 
-      subdtbTilet_New_Set(ref dtbl);
+      subdtbTitle_New_Set(ref dtbl);
       // The index starts at -1 and is passed by ref, so Sub検索条件格納 leaves it at the last index it
       // used. Sub検索条件設定 then receives that value.
       intCurr = -1;
@@ -859,7 +859,7 @@ namespace MT2322
     /// <summary>
     /// 検索条件テーブルの列設定
     /// </summary>
-    private void subdtbTilet_New_Set(ref DataTable dtbl)
+    private void subdtbTitle_New_Set(ref DataTable dtbl)
     {
       dtbl.Columns.Add("NM", typeof(string));
       dtbl.Columns.Add("FROM", typeof(string));
