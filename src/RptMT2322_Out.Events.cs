@@ -233,8 +233,6 @@ namespace MT2322
 						Fields["BUMON_KEY"].Value = Strings.Format(mRow_Main["BUMON"], "###0");
 						break;
 					case 3:
-						// The supplier key allows up to nine digits, against four for the other
-						// group keys. This keeps long supplier codes distinct when grouping.
 						Fields["MAKER_KEY"].Value = Strings.Format(mRow_Main["MAKER"], "########0");
 						break;
 					case 4:

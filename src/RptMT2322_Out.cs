@@ -63,7 +63,7 @@ namespace MT2322
         #region ActiveReports デザイナで生成されたコード
 
         /// <summary>
-        /// Only the detail section and the four footers listed below wrap their fields in
+        /// Only the detail section and the five footers listed below wrap their fields in
         /// properties with handler wiring. These header sections are plain fields, so assigning
         /// them attaches no Format handler.
         /// </summary>
